@@ -121,9 +121,9 @@ namespace PresentChangerUI {
                     comboBoxAAType.SelectedIndex = comboBoxAAType.Items.Count - 1;
                 } else {
                     try {
-                        // A number outside the list range throws when assigned and is caught
-                        // below, so values like 40 or -1 fall back to "unspecified".
-                        comboBoxAAType.SelectedIndex = Convert.ToInt32(aaType);
+                        // A number outside the list range, like 40 or -1, throws when the item
+                        // is looked up and is caught below, so it falls back to "unspecified".
+                        comboBoxAAType.SelectedItem = comboBoxAAType.Items[Convert.ToInt32(aaType)];
                     } catch {
                         comboBoxAAType.SelectedIndex = comboBoxAAType.Items.Count - 1;
                     }
