@@ -79,10 +79,10 @@ namespace PresentChangerUI {
             try {
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.LoadXml(xml);
-                System.Xml.XmlElement raw = doc.DocumentElement;
+                System.Xml.XmlElement root = doc.DocumentElement;
                 // A document without a root element resets the lists to "unspecified" but leaves
                 // the text boxes as they were.
-                if (raw == null) {
+                if (root == null) {
                     comboBoxFormat.SelectedIndex = 0;
                     comboBoxZBuffer.SelectedIndex = 0;
                     comboBoxAAType.SelectedIndex = comboBoxAAType.Items.Count - 1;
@@ -90,12 +90,12 @@ namespace PresentChangerUI {
                 }
                 
                 // load BackBufferWidth/BackBufferHeight/BackBufferCount
-                textBoxWidth.Text = raw.GetAttribute("BackBufferWidth");
-                textBoxHeight.Text = raw.GetAttribute("BackBufferHeight");
-                textBoxCount.Text = raw.GetAttribute("BackBufferCount");
+                textBoxWidth.Text = root.GetAttribute("BackBufferWidth");
+                textBoxHeight.Text = root.GetAttribute("BackBufferHeight");
+                textBoxCount.Text = root.GetAttribute("BackBufferCount");
                 
                 // load BackBufferFormat
-                string format = raw.GetAttribute("BackBufferFormat");
+                string format = root.GetAttribute("BackBufferFormat");
                 if (format.Length == 0) {
                     comboBoxFormat.SelectedIndex = 0;
                 } else {
@@ -103,8 +103,8 @@ namespace PresentChangerUI {
                 }
                 
                 // load AutoDepthStencilFormat/EnableAutoDepthStencil
-                string depth = raw.GetAttribute("AutoDepthStencilFormat");
-                string enableAutoDepth = raw.GetAttribute("EnableAutoDepthStencil");
+                string depth = root.GetAttribute("AutoDepthStencilFormat");
+                string enableAutoDepth = root.GetAttribute("EnableAutoDepthStencil");
                 // Only the exact text "false" selects "No"; any other value, including a missing
                 // one, falls through to reading the depth format.
                 if (enableAutoDepth == "false") {
@@ -116,7 +116,7 @@ namespace PresentChangerUI {
                 }
                 
                 // load MultiSampleType
-                string aaType = raw.GetAttribute("MultiSampleType");
+                string aaType = root.GetAttribute("MultiSampleType");
                 if (aaType.Length == 0) {
                     comboBoxAAType.SelectedIndex = comboBoxAAType.Items.Count - 1;
                 } else {
@@ -130,10 +130,10 @@ namespace PresentChangerUI {
                 }
                 
                 // load MultiSampleQuality
-                textBoxAAQuality.Text = raw.GetAttribute("MultiSampleQuality");
+                textBoxAAQuality.Text = root.GetAttribute("MultiSampleQuality");
                 
                 // load FullScreen_RefreshRateInHz
-                textBoxRefreshRate.Text = raw.GetAttribute("FullScreen_RefreshRateInHz");
+                textBoxRefreshRate.Text = root.GetAttribute("FullScreen_RefreshRateInHz");
             } catch {
                 // do whatever we can
             }
