@@ -180,18 +180,18 @@ namespace PresentChangerUI {
                 elem.SetAttribute("BackBufferCount", textBoxCount.Text);
             }
             int format = GetEnumIDFromText(comboBoxFormat.Text, typeof(BackBufferFormats));
-            if (format != 0) {
+            if (format != (int)BackBufferFormats.Application) {
                 elem.SetAttribute("BackBufferFormat", format.ToString());
             }
             int depth = GetEnumIDFromText(comboBoxZBuffer.Text, typeof(DepthBufferFormats));
-            // Value 1 means "No" and 0 "Unspecified"; any other value enables the depth buffer
+            // None means "No" and Application "Unspecified"; any other value enables the depth buffer
             // with that format, e.g. 80 writes EnableAutoDepthStencil="true"
             // AutoDepthStencilFormat="80".
             switch (depth) {
-            case 1: // No
+            case (int)DepthBufferFormats.None: // No
                 elem.SetAttribute("EnableAutoDepthStencil", "false");
                 break;
-            case 0: // Unspecified
+            case (int)DepthBufferFormats.Application: // Unspecified
                 // do nothing
                 break;
             default: // Yes
